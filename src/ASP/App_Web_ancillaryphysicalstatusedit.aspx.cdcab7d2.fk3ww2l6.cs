@@ -2238,5 +2238,912 @@ namespace ASP {
             #line hidden
             return @__ctrl;
         }
+
+        /// <summary>
+        /// Literal that opens the progress table and its first row, with the work-started label and value cell.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control217() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                            <table border=\"0\" style=\"width: 100%;\" cellspacing=\"10\" cellpadding=\"12\">\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Work started : </b> </td><td align=\"left\" >\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// "Yes" item. Its Value falls back to "Yes".
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control219() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// "No" item. Its Value falls back to "No".
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control220() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// Fills the work-started dropdown's item list with Yes then No.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control218(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem __ctrl2;
+            __ctrl2 = this.__BuildControl__control219();
+            __ctrl.Add(__ctrl2);
+            System.Web.UI.WebControls.ListItem __ctrl3;
+            __ctrl3 = this.__BuildControl__control220();
+            __ctrl.Add(__ctrl3);
+        }
+
+        /// <summary>
+        /// Builds ddlWorkStarted, the work-started Yes/No choice, in the form of ddlWorkCompltd.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddlWorkStarted() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.ddlWorkStarted = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ddlWorkStarted";
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(14D, System.Web.UI.WebControls.UnitType.Pixel));
+            System.Web.UI.WebControls.ListItemCollection __ctrl2;
+            __ctrl2 = @__ctrl.Items;
+            this.__BuildControl__control218(__ctrl2);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// Literal that closes the work-started cell and opens the row's second label and value cells, which hold div3.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control221() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                                <td style=\"text-align: left;\">\r\n                                                   \r\n                                                    </td><td align=\"left\" class=\"style5\">\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// Builds div3, the inline container in the first row's second value cell. Nothing names a control inside it.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv3() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.div3 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "div3";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display:inline");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// Literal that closes the first row and opens the second, with the progress-date label and value cell.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control225() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                            </tr>\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Work Progress Date : </b> </td><td align=\"left\" >\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control226() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                         ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// Builds the calendar popup for the progress date.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private AjaxControlToolkit.CalendarExtender __BuildControlCalendarExtender13() {
+            AjaxControlToolkit.CalendarExtender @__ctrl;
+            @__ctrl = new AjaxControlToolkit.CalendarExtender();
+            this.CalendarExtender13 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "CalendarExtender13";
+            @__ctrl.TargetControlID = "txtWorkProgressDate";
+            @__ctrl.Format = "dd/MM/yyyy";
+            @__ctrl.PopupButtonID = "ImageButton13";
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control227() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        <!-- Ajax control for Watermark textbox -->\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// Builds the progress date textbox, in the form of the tentative completion date.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxtWorkProgressDate() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txtWorkProgressDate = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txtWorkProgressDate";
+            @__ctrl.MaxLength = 10;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("placeholder", "dd/mm/yyyy");
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// Builds the calendar icon button that opens CalendarExtender13.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ImageButton __BuildControlImageButton13() {
+            System.Web.UI.WebControls.ImageButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ImageButton();
+            this.ImageButton13 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ImageButton13";
+            @__ctrl.ImageUrl = "~/images/cal.gif";
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control228() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                \r\n                                                        \r\n                                                        \r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// Page Inspector hook: the control, and its offset and length in the .aspx (0 where the .aspx fragment
+        /// does not hold its markup). The Page Inspector is not present, so it has no effect.
+        /// </summary>
+        private void __PageInspector_SetTraceData(object[] traceData) {
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ancillaryphysicalstatusedit_aspx() {
+            ((global::sbm.ancillaryphysicalstatusedit)(this)).AppRelativeVirtualPath = "~/ancillaryphysicalstatusedit.aspx";
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+
+        /// <summary>
+        /// Builds the page: the html head, the body and the server form.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(ancillaryphysicalstatusedit_aspx __ctrl) {
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control1();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.HtmlControls.HtmlHead __ctrl2;
+            __ctrl2 = this.__BuildControl__control2();
+            __parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control5();
+            __parser.AddParsedSubObject(__ctrl3);
+            System.Web.UI.HtmlControls.HtmlForm __ctrl4;
+            __ctrl4 = this.__BuildControlform1();
+            __parser.AddParsedSubObject(__ctrl4);
+            System.Web.UI.LiteralControl __ctrl5;
+            __ctrl5 = this.__BuildControl__control260();
+            __parser.AddParsedSubObject(__ctrl5);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// Builds the head, with the two functions that btnSave's OnClientClick calls.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlHead __BuildControl__control2() {
+            System.Web.UI.HtmlControls.HtmlHead @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
+            @__ctrl.TemplateControl = this;
+            System.Web.UI.HtmlControls.HtmlTitle __ctrl2;
+            __ctrl2 = this.__BuildControl__control3();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control4();
+            __parser.AddParsedSubObject(__ctrl3);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTitle __BuildControl__control3() {
+            System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
+            @__ctrl.Text = "Ancillary Physical Status Edit";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control4() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n    <meta charset=\"utf-8\" />\r\n    <script type=\"text/javascript\">\r\n        // Marks the page busy while the save posts back.\r\n        function busyFunc() {\r\n            document.body.style.cursor = 'wait';\r\n            return true;\r\n        }\r\n        // Asks the user to confirm the save; the save posts back only on OK.\r\n        function Confirm() {\r\n            return confirm('Do you want to save the ancillary physical status?');\r\n        }\r\n    </script>\r\n");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control5() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n<body>\r\n");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// Builds the server form: the ScriptManager that UpdatePanel1 needs, the header fields, the save result
+        /// and error messages, UpdatePanel1, the photograph uploads and the Save button.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "form1";
+            System.Web.UI.LiteralControl __ctrl2;
+            __ctrl2 = this.__BuildControl__control6();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.ScriptManager __ctrl3;
+            __ctrl3 = this.__BuildControlScriptManager1();
+            __parser.AddParsedSubObject(__ctrl3);
+            System.Web.UI.LiteralControl __ctrl4;
+            __ctrl4 = this.__BuildControl__control7();
+            __parser.AddParsedSubObject(__ctrl4);
+            System.Web.UI.WebControls.TextBox __ctrl5;
+            __ctrl5 = this.__BuildControlcbtprojectid();
+            __parser.AddParsedSubObject(__ctrl5);
+            System.Web.UI.LiteralControl __ctrl6;
+            __ctrl6 = this.__BuildControl__control8();
+            __parser.AddParsedSubObject(__ctrl6);
+            System.Web.UI.WebControls.TextBox __ctrl7;
+            __ctrl7 = this.__BuildControlcbtlocationid();
+            __parser.AddParsedSubObject(__ctrl7);
+            System.Web.UI.LiteralControl __ctrl8;
+            __ctrl8 = this.__BuildControl__control9();
+            __parser.AddParsedSubObject(__ctrl8);
+            System.Web.UI.WebControls.TextBox __ctrl9;
+            __ctrl9 = this.__BuildControlcbtpcid();
+            __parser.AddParsedSubObject(__ctrl9);
+            System.Web.UI.LiteralControl __ctrl10;
+            __ctrl10 = this.__BuildControl__control10();
+            __parser.AddParsedSubObject(__ctrl10);
+            System.Web.UI.WebControls.TextBox __ctrl11;
+            __ctrl11 = this.__BuildControlcbtassetid();
+            __parser.AddParsedSubObject(__ctrl11);
+            System.Web.UI.LiteralControl __ctrl12;
+            __ctrl12 = this.__BuildControl__control11();
+            __parser.AddParsedSubObject(__ctrl12);
+            System.Web.UI.WebControls.TextBox __ctrl13;
+            __ctrl13 = this.__BuildControlcbtmernumber();
+            __parser.AddParsedSubObject(__ctrl13);
+            System.Web.UI.LiteralControl __ctrl14;
+            __ctrl14 = this.__BuildControl__control12();
+            __parser.AddParsedSubObject(__ctrl14);
+            System.Web.UI.WebControls.TextBox __ctrl15;
+            __ctrl15 = this.__BuildControldtpKPI3To();
+            __parser.AddParsedSubObject(__ctrl15);
+            System.Web.UI.LiteralControl __ctrl16;
+            __ctrl16 = this.__BuildControl__control13();
+            __parser.AddParsedSubObject(__ctrl16);
+            System.Web.UI.WebControls.TextBox __ctrl17;
+            __ctrl17 = this.__BuildControltbstatus();
+            __parser.AddParsedSubObject(__ctrl17);
+            System.Web.UI.LiteralControl __ctrl18;
+            __ctrl18 = this.__BuildControl__control14();
+            __parser.AddParsedSubObject(__ctrl18);
+            System.Web.UI.WebControls.Label __ctrl19;
+            __ctrl19 = this.__BuildControlLabel1();
+            __parser.AddParsedSubObject(__ctrl19);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl20;
+            __ctrl20 = this.__BuildControltbloginerror();
+            __parser.AddParsedSubObject(__ctrl20);
+            System.Web.UI.LiteralControl __ctrl21;
+            __ctrl21 = this.__BuildControl__control15();
+            __parser.AddParsedSubObject(__ctrl21);
+            System.Web.UI.UpdatePanel __ctrl22;
+            __ctrl22 = this.__BuildControlUpdatePanel1();
+            __parser.AddParsedSubObject(__ctrl22);
+            System.Web.UI.LiteralControl __ctrl23;
+            __ctrl23 = this.__BuildControl__control16();
+            __parser.AddParsedSubObject(__ctrl23);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl24;
+            __ctrl24 = this.__BuildControldivConsvData();
+            __parser.AddParsedSubObject(__ctrl24);
+            System.Web.UI.LiteralControl __ctrl25;
+            __ctrl25 = this.__BuildControl__control258();
+            __parser.AddParsedSubObject(__ctrl25);
+            System.Web.UI.WebControls.Button __ctrl26;
+            __ctrl26 = this.__BuildControlbtnSave();
+            __parser.AddParsedSubObject(__ctrl26);
+            System.Web.UI.LiteralControl __ctrl27;
+            __ctrl27 = this.__BuildControl__control259();
+            __parser.AddParsedSubObject(__ctrl27);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control6() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n    ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.ScriptManager __BuildControlScriptManager1() {
+            System.Web.UI.ScriptManager @__ctrl;
+            @__ctrl = new System.Web.UI.ScriptManager();
+            this.ScriptManager1 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ScriptManager1";
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control7() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n\t<div>\r\n\t\t<div>\r\n                                        <table border=\"0\" style=\"width: 100%;\" cellspacing=\"10\" cellpadding=\"12\">\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left;\">\r\n                                                    <b>Project ID : </b> </td><td align=\"left\" >\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlcbtprojectid() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.cbtprojectid = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "cbtprojectid";
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control8() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                                <td style=\"text-align: left;\">\r\n                                                    <b>Location : </b> </td><td align=\"left\" >\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlcbtlocationid() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.cbtlocationid = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "cbtlocationid";
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control9() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                                <td style=\"text-align: left;\">\r\n                                                    <b>PC : </b> </td><td align=\"left\" >\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlcbtpcid() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.cbtpcid = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "cbtpcid";
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control10() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                            </tr>\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left;\">\r\n                                                    <b>Asset : </b> </td><td align=\"left\" >\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlcbtassetid() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.cbtassetid = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "cbtassetid";
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control11() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                                <td style=\"text-align: left;\">\r\n                                                    <b>MER Number : </b> </td><td align=\"left\" >\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlcbtmernumber() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.cbtmernumber = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "cbtmernumber";
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control12() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                                <td style=\"text-align: left;\">\r\n                                                    <b>Date : </b> </td><td align=\"left\" >\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControldtpKPI3To() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.dtpKPI3To = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "dtpKPI3To";
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control13() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                            </tr>\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left;\">\r\n                                                    <b>Status : </b> </td><td align=\"left\" >\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControltbstatus() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.tbstatus = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "tbstatus";
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control14() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                            </tr>\r\n                                        </table>\r\n                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// Builds Label1, which shows "Save Complete". It is hidden until a save completes.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControlLabel1() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label1 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "Label1";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Visible = false;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// Builds tbloginerror, the container of lblEr. It is hidden until a save fails.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControltbloginerror() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.tbloginerror = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "tbloginerror";
+            @__ctrl.Visible = false;
+            System.Web.UI.WebControls.Label __ctrl2;
+            __ctrl2 = this.__BuildControllblEr();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(__ctrl2);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblEr() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lblEr = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblEr";
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control15() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control16() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 24, true });
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// Builds divConsvData, the photograph upload strip with Hidden1 to Hidden4.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldivConsvData() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.divConsvData = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "divConsvData";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 100%; text-align: center; font-size: 10pt; margin-top: 5px; margin-bottom: 5px;");
+            System.Web.UI.LiteralControl __ctrl2;
+            __ctrl2 = this.__BuildControl__control250();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.WebControls.FileUpload __ctrl3;
+            __ctrl3 = this.__BuildControlFileUploadPreImage();
+            __parser.AddParsedSubObject(__ctrl3);
+            System.Web.UI.LiteralControl __ctrl4;
+            __ctrl4 = this.__BuildControl__control251();
+            __parser.AddParsedSubObject(__ctrl4);
+            System.Web.UI.WebControls.FileUpload __ctrl5;
+            __ctrl5 = this.__BuildControlFileUploadDuringImage();
+            __parser.AddParsedSubObject(__ctrl5);
+            System.Web.UI.LiteralControl __ctrl6;
+            __ctrl6 = this.__BuildControl__control252();
+            __parser.AddParsedSubObject(__ctrl6);
+            System.Web.UI.WebControls.FileUpload __ctrl7;
+            __ctrl7 = this.__BuildControlFileUploadPostImage();
+            __parser.AddParsedSubObject(__ctrl7);
+            System.Web.UI.LiteralControl __ctrl8;
+            __ctrl8 = this.__BuildControl__control253();
+            __parser.AddParsedSubObject(__ctrl8);
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl9;
+            __ctrl9 = this.__BuildControlHidden1();
+            __parser.AddParsedSubObject(__ctrl9);
+            System.Web.UI.LiteralControl __ctrl10;
+            __ctrl10 = this.__BuildControl__control254();
+            __parser.AddParsedSubObject(__ctrl10);
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl11;
+            __ctrl11 = this.__BuildControlHidden2();
+            __parser.AddParsedSubObject(__ctrl11);
+            System.Web.UI.LiteralControl __ctrl12;
+            __ctrl12 = this.__BuildControl__control255();
+            __parser.AddParsedSubObject(__ctrl12);
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl13;
+            __ctrl13 = this.__BuildControlHidden3();
+            __parser.AddParsedSubObject(__ctrl13);
+            System.Web.UI.LiteralControl __ctrl14;
+            __ctrl14 = this.__BuildControl__control256();
+            __parser.AddParsedSubObject(__ctrl14);
+            System.Web.UI.HtmlControls.HtmlInputHidden __ctrl15;
+            __ctrl15 = this.__BuildControlHidden4();
+            __parser.AddParsedSubObject(__ctrl15);
+            System.Web.UI.LiteralControl __ctrl16;
+            __ctrl16 = this.__BuildControl__control257();
+            __parser.AddParsedSubObject(__ctrl16);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 24, 133, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control250() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                               \r\n                               <table border=\"0\" style=\"width: 100%; background-color: Olive; color:White\" cellspacing=\"10\" cellpadding=\"12\">\r\n                                            <tr>\r\n                                                <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Upload Pre Work Photograph : </b> </td><td align=\"left\">\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 157, 484, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.FileUpload __BuildControlFileUploadPreImage() {
+            System.Web.UI.WebControls.FileUpload @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.FileUpload();
+            this.FileUploadPreImage = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "FileUploadPreImage";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("accept", ".png,.jpg,.jpeg,.gif");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 641, 87, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control251() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                       \r\n                                                </td>\r\n                                                <td>\r\n                                                <b>Upload During Work Photograph : </b> </td><td align=\"left\">\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 728, 331, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.FileUpload __BuildControlFileUploadDuringImage() {
+            System.Web.UI.WebControls.FileUpload @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.FileUpload();
+            this.FileUploadDuringImage = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "FileUploadDuringImage";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("accept", ".png,.jpg,.jpeg,.gif");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1059, 90, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control252() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                                <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Upload Post Work Photographs : </b> </td><td align=\"left\">\r\n                                                        ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1149, 317, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.FileUpload __BuildControlFileUploadPostImage() {
+            System.Web.UI.WebControls.FileUpload @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.FileUpload();
+            this.FileUploadPostImage = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "FileUploadPostImage";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("accept", ".png,.jpg,.jpeg,.gif");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1466, 88, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control253() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                       \r\n                                                </td>\r\n                                            </tr>\r\n                                            </table>\r\n\r\n\r\n                                ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1554, 248, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlHidden1() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            this.Hidden1 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "Hidden1";
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1802, 51, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control254() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1853, 33, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlHidden2() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            this.Hidden2 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "Hidden2";
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1886, 51, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control255() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1937, 33, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlHidden3() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            this.Hidden3 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "Hidden3";
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1970, 51, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control256() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2021, 33, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlHidden4() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            this.Hidden4 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "Hidden4";
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2054, 51, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control257() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                            ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2105, 29, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control258() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                              <div style=\"width: 100%; text-align: center; font-size: 10pt; margin-top: 5px; margin-bottom: 5px;\">\r\n                                <center>\r\n                                ");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2140, 205, true });
+            return @__ctrl;
+        }
+
+        /// <summary>
+        /// Builds btnSave. It posts the whole page back, photographs included, and runs btnSave_Click.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtnSave() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btnSave = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btnSave";
+            @__ctrl.Text = "Save";
+            @__ctrl.CssClass = "rounded-corners";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 200px; height: 40px; font-size: 14pt; position: relative;  font-weight: 600; margin-top: 10px; top: 0px; left: 0px; background-color: color.blue;");
+            @__ctrl.OnClientClick = "return (busyFunc() && Confirm());";
+            @__ctrl.Click += new System.EventHandler(this.btnSave_Click);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2345, 388, false });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control259() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                                  \r\n                                </center>\r\n                            </div>\r\n\t\t\r\n\t\t\t\r\n\t\t\t\r\n\t\t\t<div class=\"footer-wrap pd-0 mb-20 card-box\" style=\"color: rgb(108,94,10); font-weight:bold;\">\r\n\t\t\t\t© All Rights Reserved\r\nPowered By:Contoso Works\r\n\t\t\t</div>\r\n\t\t</div>\r\n\t</div>\r\n\t<!-- js -->\r\n\t<script src=\"vendors/scripts/core.js\"></script>\r\n\t<script src=\"vendors/scripts/script.min.js\"></script>\r\n\t<script src=\"vendors/scripts/process.js\"></script>\r\n\t<script src=\"vendors/scripts/layout-settings.js\"></script>\r\n\t<script src=\"src/plugins/jQuery-Knob-master/jquery.knob.min.js\"></script>\r\n\t<script src=\"src/plugins/highcharts-6.0.7/code/highcharts.js\"></script>\r\n\t<script src=\"src/plugins/highcharts-6.0.7/code/highcharts-more.js\"></script>\r\n\t<script src=\"src/plugins/jvectormap/jquery-jvectormap-2.0.3.min.js\"></script>\r\n\t<script src=\"src/plugins/jvectormap/jquery-jvectormap-world-mill-en.js\"></script>\r\n\t<script src=\"vendors/scripts/Dashboard12.js\"></script>\r\n");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2733, 1005, true });
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control260() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n");
+            @__ctrl.TemplateControl = this;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
+            return @__ctrl;
+        }
     }
 }
