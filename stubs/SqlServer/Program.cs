@@ -39,7 +39,7 @@ class TdsSession(TcpClient client)
                 else if (type == Login7 && !LogIn(message))
                     return;
                 else if (type == SqlBatch)
-                    Answer(Done, () => Execute(Encoding.Unicode.GetString(message, HeadersLength(message), message.Length - HeadersLength(message)), []));
+                    Answer(Done, () => Execute(Encoding.Unicode.GetString(message.AsSpan(HeadersLength(message))), []));
                 else if (type == Rpc)
                     Answer(DoneProc, () => ExecuteSql(message));
             }
@@ -148,7 +148,7 @@ class TdsSession(TcpClient client)
         }
         catch (Exception e) when (e is not IOException)
         {
-            Send([.. Error(e is SqlError error ? error.Number : 50000, e.Message), .. DoneToken(doneType, DoneError, 0)]);
+            Send([.. Error(e is SqlServerError error ? error.Number : 50000, e.Message), .. DoneToken(doneType, DoneError, 0)]);
         }
     }
 
@@ -170,7 +170,7 @@ class TdsSession(TcpClient client)
         var statement = (string)parameters[0].Value;
         var declarations = parameters.Count > 1 ? parameters[1].Value as string : null;
         foreach (var parameter in parameters.Skip(2).Where(p => p.Missing))
-            throw new SqlError(8178, $"The parameterized query '({declarations}){statement}' expects the parameter '{parameter.Name}', which was not supplied.");
+            throw new SqlServerError(8178, $"The parameterized query '({declarations}){statement}' expects the parameter '{parameter.Name}', which was not supplied.");
         return Execute(statement, parameters.Skip(2).Select(p => (p.Name, p.Value)));
     }
 
@@ -259,7 +259,7 @@ class TdsSession(TcpClient client)
 }
 
 /// <summary>An error that SQL Server itself would answer, with its number.</summary>
-class SqlError(int number, string message) : Exception(message)
+class SqlServerError(int number, string message) : Exception(message)
 {
     public int Number => number;
 }
