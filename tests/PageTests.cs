@@ -42,22 +42,24 @@ public class PageTests(Site site) : IClassFixture<Site>
     }
 
     [Fact]
-    public void Save_StoresEachPhotographAndWritesItsPathToTheRowsForTheId()
+    public void Save_StoresEachPhotographAndWritesItsPathToTheSavedRow()
     {
-        string id = Site.NewId();
-        Site.InsertRow(id);
+        string id = Site.NewId(), other = Site.NewId();
         site.SignIn("clerk-7");
 
         Assert.Equal("Save Complete", site.Save(id,
-            ("FileUploadPreImage", id + "-pre.png"), ("FileUploadDuringImage", id + "-during.JPG"), ("FileUploadPostImage", id + "-post.gif")));
+            ("FileUploadPreImage", "photo.png"), ("FileUploadDuringImage", id + "-during.JPG"), ("FileUploadPostImage", id + "-post.gif")));
+        // Another record's photograph with the same file name is stored beside it, not over it.
+        Assert.Equal("Save Complete", site.Save(other, ("FileUploadPreImage", "photo.png")));
 
-        // The photographs are written to the rows that were there before the Save's own row was inserted.
-        var before = Site.Rows(id).Single(row => row["lastmodifiedby"] is DBNull);
-        Assert.Equal(
-            [$"ancillaryimage/{id}-pre.png", $"ancillaryimage/{id}-during.JPG", $"ancillaryimage/{id}-post.gif"],
-            new[] { "preworkimage", "duringworkimage", "postactionimage" }.Select(column => before[column]));
-        foreach (var name in new[] { "-pre.png", "-during.JPG", "-post.gif" })
-            Assert.Equal(id + name, File.ReadAllText(Path.Combine(Site.ImageFolder, id + name)));
+        foreach (var (record, column, name) in new[] { (id, "preworkimage", "photo.png"), (id, "duringworkimage", id + "-during.JPG"),
+            (id, "postactionimage", id + "-post.gif"), (other, "preworkimage", "photo.png") })
+        {
+            string path = (string)Assert.Single(Site.Rows(record))[column];
+            Assert.StartsWith("ancillaryimage/", path);
+            Assert.EndsWith(name, path);
+            Assert.Equal(record + " " + name, File.ReadAllText(Path.Combine(Site.ImageFolder, "..", path)));
+        }
     }
 
     [Fact]
@@ -71,7 +73,7 @@ public class PageTests(Site site) : IClassFixture<Site>
         Assert.Equal("Only .png, .jpg, .jpeg and .gif photographs can be uploaded.", message);
         Assert.True(site.Browser.FindElement(By.Id("tbloginerror")).Displayed);
         Assert.Empty(Site.Rows(id));
-        Assert.Empty(Directory.GetFiles(Site.ImageFolder, id + "*"));
+        Assert.Empty(Directory.GetFiles(Site.ImageFolder, "*" + id + "*"));
     }
 
     [Fact]

@@ -42,7 +42,7 @@ public sealed class Site : IDisposable
         foreach (var (upload, fileName) in photographs)
         {
             string path = Path.Combine(Path.GetTempPath(), fileName);
-            File.WriteAllText(path, fileName);
+            File.WriteAllText(path, projectId + " " + fileName);
             Browser.FindElement(By.Id(upload)).SendKeys(path);
         }
         Browser.FindElement(By.Id("btnSave")).Click();
@@ -61,15 +61,6 @@ public sealed class Site : IDisposable
         while (reader.Read())
             rows.Add(Enumerable.Range(0, reader.FieldCount).ToDictionary(reader.GetName, reader.GetValue));
         return rows;
-    }
-
-    public static void InsertRow(string ancillaryId)
-    {
-        using var db = new NpgsqlConnection(Database);
-        db.Open();
-        using var command = new NpgsqlCommand("INSERT INTO AncillaryphysicalstatusTable (ancillaryid) VALUES (@id)", db);
-        command.Parameters.AddWithValue("id", ancillaryId);
-        command.ExecuteNonQuery();
     }
 
     public void Dispose() => Browser.Quit();

@@ -47,84 +47,10 @@ namespace sbm
                     throw new InvalidOperationException("Only .png, .jpg, .jpeg and .gif photographs can be uploaded.");
                 }
 
-                //upload pre image
-
-                if (FileUploadPreImage.HasFile == true)
-                {
-                    string filenamepre = Path.GetFileName(FileUploadPreImage.PostedFile.FileName);
-                    FileUploadPreImage.SaveAs(Server.MapPath("ancillaryimage") + "/" + filenamepre);
-                    var connectionString = MyConnection.pcds.MyString();
-                    SqlConnection objCon = new SqlConnection(connectionString);
-
-                    SqlCommand cmd = new SqlCommand("Update AncillaryphysicalstatusTable SET preworkimage=@preworkimage"
-                   + " WHERE ancillaryid =@ancillaryid", objCon);
-                    cmd.Parameters.AddWithValue("@ancillaryid", cbtprojectid.Text);
-                    cmd.Parameters.AddWithValue("@preworkimage", "ancillaryimage/"+FileUploadPreImage.FileName);
-                  
-
-                    objCon.Open();
-                    cmd.ExecuteNonQuery();
-
-                   
-                    objCon.Close();
-                    cmd.Dispose();
-
-
-                }
-                    //upload during image
-
-                if (FileUploadDuringImage.HasFile == true)
-                {
-                    string filenamedur = Path.GetFileName(FileUploadDuringImage.PostedFile.FileName);
-                    FileUploadDuringImage.SaveAs(Server.MapPath("ancillaryimage") + "/" + filenamedur);
-                    var connectionString = MyConnection.pcds.MyString();
-                    SqlConnection objCon = new SqlConnection(connectionString);
-
-                    SqlCommand cmd = new SqlCommand("Update AncillaryphysicalstatusTable SET duringworkimage=@duringworkimage "
-                  + " WHERE ancillaryid =@ancillaryid", objCon);
-                    cmd.Parameters.AddWithValue("@ancillaryid", cbtprojectid.Text);
-                    cmd.Parameters.AddWithValue("@duringworkimage", "ancillaryimage/"+FileUploadDuringImage.FileName);
-                    
-
-                    objCon.Open();
-                    cmd.ExecuteNonQuery();
-
-                   
-                    objCon.Close();
-                    cmd.Dispose();
-
-
-                }
-                    //upload post image
-
-                if (FileUploadPostImage.HasFile == true)
-                {
-                    string filenamepost = Path.GetFileName(FileUploadPostImage.PostedFile.FileName);
-                    FileUploadPostImage.SaveAs(Server.MapPath("ancillaryimage") + "/" + filenamepost);
-                    var connectionString = MyConnection.pcds.MyString();
-                    SqlConnection objCon = new SqlConnection(connectionString);
-
-                    SqlCommand cmd = new SqlCommand("Update AncillaryphysicalstatusTable SET postactionimage=@postactionimage"
-                   + " WHERE ancillaryid =@ancillaryid", objCon);
-                    cmd.Parameters.AddWithValue("@ancillaryid", cbtprojectid.Text);
-                    cmd.Parameters.AddWithValue("@postactionimage", "ancillaryimage/" + FileUploadPostImage.FileName);
-                 
-                    objCon.Open();
-                    cmd.ExecuteNonQuery();
-
-                 
-                    objCon.Close();
-                    cmd.Dispose();
-
-
-                }
-
-
-
                 var connectionString1 = MyConnection.pcds.MyString();
 
 
-                SqlConnection objCon1 = new SqlConnection(connectionString1);
+                using SqlConnection objCon1 = new SqlConnection(connectionString1);
 
 
                 SqlCommand cmd1 = new SqlCommand();
@@ -184,6 +110,81 @@ namespace sbm
                 cmd1.ExecuteNonQuery();
                 objCon1.Close();
                 cmd1.Dispose();
+
+                //upload pre image
+
+                if (FileUploadPreImage.HasFile == true)
+                {
+                    string filenamepre = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadPreImage.PostedFile.FileName);
+                    FileUploadPreImage.SaveAs(Server.MapPath("ancillaryimage") + "/" + filenamepre);
+                    var connectionString = MyConnection.pcds.MyString();
+                    using SqlConnection objCon = new SqlConnection(connectionString);
+
+                    SqlCommand cmd = new SqlCommand("Update AncillaryphysicalstatusTable SET preworkimage=@preworkimage"
+                   + " WHERE ancillaryid =@ancillaryid", objCon);
+                    cmd.Parameters.AddWithValue("@ancillaryid", cbtprojectid.Text);
+                    cmd.Parameters.AddWithValue("@preworkimage", "ancillaryimage/"+filenamepre);
+                  
+
+                    objCon.Open();
+                    cmd.ExecuteNonQuery();
+
+                   
+                    objCon.Close();
+                    cmd.Dispose();
+
+
+                }
+                    //upload during image
+
+                if (FileUploadDuringImage.HasFile == true)
+                {
+                    string filenamedur = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadDuringImage.PostedFile.FileName);
+                    FileUploadDuringImage.SaveAs(Server.MapPath("ancillaryimage") + "/" + filenamedur);
+                    var connectionString = MyConnection.pcds.MyString();
+                    using SqlConnection objCon = new SqlConnection(connectionString);
+
+                    SqlCommand cmd = new SqlCommand("Update AncillaryphysicalstatusTable SET duringworkimage=@duringworkimage "
+                  + " WHERE ancillaryid =@ancillaryid", objCon);
+                    cmd.Parameters.AddWithValue("@ancillaryid", cbtprojectid.Text);
+                    cmd.Parameters.AddWithValue("@duringworkimage", "ancillaryimage/"+filenamedur);
+                    
+
+                    objCon.Open();
+                    cmd.ExecuteNonQuery();
+
+                   
+                    objCon.Close();
+                    cmd.Dispose();
+
+
+                }
+                    //upload post image
+
+                if (FileUploadPostImage.HasFile == true)
+                {
+                    string filenamepost = Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(FileUploadPostImage.PostedFile.FileName);
+                    FileUploadPostImage.SaveAs(Server.MapPath("ancillaryimage") + "/" + filenamepost);
+                    var connectionString = MyConnection.pcds.MyString();
+                    using SqlConnection objCon = new SqlConnection(connectionString);
+
+                    SqlCommand cmd = new SqlCommand("Update AncillaryphysicalstatusTable SET postactionimage=@postactionimage"
+                   + " WHERE ancillaryid =@ancillaryid", objCon);
+                    cmd.Parameters.AddWithValue("@ancillaryid", cbtprojectid.Text);
+                    cmd.Parameters.AddWithValue("@postactionimage", "ancillaryimage/" + filenamepost);
+                 
+                    objCon.Open();
+                    cmd.ExecuteNonQuery();
+
+                 
+                    objCon.Close();
+                    cmd.Dispose();
+
+
+                }
+
+
+
 
                 Label1.Text = "Save Complete";
                 Label1.ForeColor = System.Drawing.Color.Blue;
