@@ -101,9 +101,8 @@ namespace ASP {
             System.Web.UI.WebControls.TextBox __ctrl5;
             
             #line 95 "D:\bktest\bm\ancillaryphysicalstatusedit.aspx"
-            // The progress-date textbox is assigned to a field here and paired with
-            // CalendarExtender13 and ImageButton13. Those pairings live in builders that are not
-            // shown.
+            // The progress-date textbox. CalendarExtender13's builder pairs it with ImageButton13
+            // by their IDs.
             __ctrl5 = this.__BuildControltxtWorkProgressDate();
             
             #line default
